@@ -343,11 +343,9 @@ namespace AnyReader {
 					}
 				}
 			
-				// The node built here is never added to the tree, so only the disabled state is
-				// visible.
+				// With no optical drive, the tree's one node says so, and the tree is disabled.
 				if (MainForm.treeExpl.Nodes.Count == 0) {
-					TreeNode tn = new TreeNode ();
-					tn.Nodes.Add (MyText.expCdNotF, "");
+					MainForm.treeExpl.Nodes.Add (MyText.expCdNotF);
 					MainForm.treeExpl.Enabled = false;
 				}
 			}

@@ -29,7 +29,7 @@ namespace AnyReader
             // The name is year, then zero-padded month and day. Day 5 of month 3 gives
             // "report_<year>-03-05.html". All four methods build the same name, so reports made on
             // one day share a single file.
-            string myreport = PersonalPath + String.Format(@"\report_{2}-{0}-{1}.html", DateTime.Now.Day.ToString().PadLeft(2, '0'), DateTime.Now.Month.ToString().PadLeft(2, '0'), DateTime.Now.Year);
+            string myreport = PersonalPath + String.Format(@"\report_{2}-{1}-{0}.html", DateTime.Now.Day.ToString().PadLeft(2, '0'), DateTime.Now.Month.ToString().PadLeft(2, '0'), DateTime.Now.Year);
             try
             {
                 // FileMode.Create truncates an existing file. A later report on the same day
@@ -103,7 +103,7 @@ namespace AnyReader
             {
                 Directory.CreateDirectory(PersonalPath);
             }
-            string myreport = PersonalPath + String.Format(@"\report_{2}-{0}-{1}.html", DateTime.Now.Day.ToString().PadLeft(2, '0'), DateTime.Now.Month.ToString().PadLeft(2, '0'), DateTime.Now.Year);
+            string myreport = PersonalPath + String.Format(@"\report_{2}-{1}-{0}.html", DateTime.Now.Day.ToString().PadLeft(2, '0'), DateTime.Now.Month.ToString().PadLeft(2, '0'), DateTime.Now.Year);
             try
             {
                 FileStream fs1 = new FileStream(myreport, FileMode.Create, FileAccess.Write);
@@ -167,7 +167,7 @@ namespace AnyReader
             {
                 Directory.CreateDirectory(PersonalPath);
             }
-            string myreport = PersonalPath + String.Format(@"\report_{2}-{0}-{1}.html", DateTime.Now.Day.ToString().PadLeft(2, '0'), DateTime.Now.Month.ToString().PadLeft(2, '0'), DateTime.Now.Year);
+            string myreport = PersonalPath + String.Format(@"\report_{2}-{1}-{0}.html", DateTime.Now.Day.ToString().PadLeft(2, '0'), DateTime.Now.Month.ToString().PadLeft(2, '0'), DateTime.Now.Year);
             try
             {
                 FileStream fs1 = new FileStream(myreport, FileMode.Create, FileAccess.Write);
@@ -212,7 +212,7 @@ namespace AnyReader
             {
                 Directory.CreateDirectory(PersonalPath);
             }
-            string myreport = PersonalPath + String.Format(@"\report_{2}-{0}-{1}.html", DateTime.Now.Day.ToString().PadLeft(2, '0'), DateTime.Now.Month.ToString().PadLeft(2, '0'), DateTime.Now.Year);
+            string myreport = PersonalPath + String.Format(@"\report_{2}-{1}-{0}.html", DateTime.Now.Day.ToString().PadLeft(2, '0'), DateTime.Now.Month.ToString().PadLeft(2, '0'), DateTime.Now.Year);
             try
             {
                 FileStream fs1 = new FileStream(myreport, FileMode.Create, FileAccess.Write);

@@ -1,0 +1,26 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace AnyReader
+{
+	/// <summary>
+	/// The Windows shell's file information call, which gives the icon of a file or folder.
+	/// </summary>
+	public class Win32Functions
+	{
+		[StructLayout (LayoutKind.Sequential, CharSet = CharSet.Auto)]
+		public struct SHFILEINFO
+		{
+			public IntPtr hIcon;
+			public int iIcon;
+			public uint dwAttributes;
+			[MarshalAs (UnmanagedType.ByValTStr, SizeConst = 260)]
+			public string szDisplayName;
+			[MarshalAs (UnmanagedType.ByValTStr, SizeConst = 80)]
+			public string szTypeName;
+		}
+
+		[DllImport ("shell32.dll", CharSet = CharSet.Auto)]
+		public static extern IntPtr SHGetFileInfo (string pszPath, uint dwFileAttributes, ref SHFILEINFO psfi, uint cbSizeFileInfo, uint uFlags);
+	}
+}
