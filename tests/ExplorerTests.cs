@@ -62,6 +62,20 @@ namespace AnyReader.Tests
 		}
 
 		[Fact]
+		public void AClickOnTheCheckBoxTogglesTheNodeButAClickOnItsLabelDoesNot ()
+		{
+			using (Fixture.Window ()) {
+				TreeNode drive = MainForm.treeExpl.Nodes [0];
+				int y = drive.Bounds.Top + 4;
+				int box = Enumerable.Range (0, drive.Bounds.Left).First (x => MainForm.treeExpl.HitTest (x, y).Location == TreeViewHitTestLocations.StateImage);
+				MainForm.F.expl.treeExpl_MouseDown (MainForm.treeExpl, new MouseEventArgs (MouseButtons.Left, 1, drive.Bounds.Left + 4, y, 0));
+				Assert.Equal (CheckState.Unchecked, drive.Tag);
+				MainForm.F.expl.treeExpl_MouseDown (MainForm.treeExpl, new MouseEventArgs (MouseButtons.Left, 1, box, y, 0));
+				Assert.Equal (CheckState.Checked, drive.Tag);
+			}
+		}
+
+		[Fact]
 		public void NextListsEveryCheckedFileAndAllFilesBeneathACheckedUnloadedFolder ()
 		{
 			string dir = Fixture.Folder ("a.txt", "skip.txt", "sub/deep/b.bin");
