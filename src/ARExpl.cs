@@ -358,9 +358,9 @@ namespace AnyReader {
 					InitializeCheckTreeView ();
 					string name = str;
 					string labeldrive = string.Format ("({0:s})", name);
-					// Name is the root of the share path, and that root is what gets read and
+					// Name is the share's remote name itself, and that is what gets read and
 					// expanded.
-					TreeNode tn = MainForm.treeExpl.Nodes.Add (Path.GetPathRoot (str), labeldrive);
+					TreeNode tn = MainForm.treeExpl.Nodes.Add (str, labeldrive);
 					tn.Tag = CheckState.Unchecked;
 					tn.StateImageIndex = 0;
 					tn.ImageIndex = GetPicN (tn.Name);

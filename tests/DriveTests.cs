@@ -58,17 +58,20 @@ namespace AnyReader.Tests
 		}
 
 		[Fact]
-		public void Mode4ListsEachShareByItsRemoteNameAndOpensTheRootOfItsPath ()
+		public void Mode4ListsEachShareByItsRemoteNameAndOpensAndReadsThatShare ()
 		{
-			string one = Fixture.Folder (), two = Fixture.Folder ();
+			string one = Fixture.Folder ("docs/a.txt", "b.txt"), two = Fixture.Folder ("pics/c.jpg", "d.jpg");
 			Environment.SetEnvironmentVariable ("NETWORK_SHARES", one + ":" + two);
 			try {
 				using (MainForm form = Fixture.Window ()) {
 					form.actBox.SelectedIndex = 3;
 					TreeNode [] shares = MainForm.treeExpl.Nodes.Cast<TreeNode> ().ToArray ();
 					Assert.Equal (new [] { "(" + one + ")", "(" + two + ")" }, shares.Select (n => n.Text));
-					shares [1].Expand ();
-					Assert.Contains (shares [1].Nodes.Cast<TreeNode> (), n => n.Name == Directory.GetDirectories ("/") [0]);
+					shares [0].Expand ();
+					Assert.Equal (new [] { "docs", "b.txt" }, shares [0].Nodes.Cast<TreeNode> ().Select (n => n.Text));
+					Fixture.Press (shares [0], Keys.Space);
+					form.butNext.PerformClick ();
+					Assert.Equal (new [] { "a.txt", "b.txt" }, form.list.Items.Cast<ListViewItem> ().Select (i => i.Text).OrderBy (t => t));
 					Assert.Equal (new [] { "Name", "Percent", "Size", "Errors" }, form.list.Columns.Cast<ColumnHeader> ().Select (c => c.Text));
 				}
 			} finally {
