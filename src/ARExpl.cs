@@ -31,6 +31,8 @@ namespace AnyReader {
 			
 				Icon ic = System.Drawing.Icon.FromHandle (shfi.hIcon);
 				nnn.imageList1.Images.Add (ic);
+				// The list holds its own copy, so the shell's icon is freed at once.
+				Win32Functions.DestroyIcon (shfi.hIcon);
 				// Keeps icoext in step with the image just added, so a later file with the same
 				// extension reuses this index.
 				icoext.Add (new FileInfo (Filename).Extension.ToLower ());
@@ -129,6 +131,7 @@ namespace AnyReader {
 			
 							Icon ic = System.Drawing.Icon.FromHandle (shfi.hIcon);
 							nnn.imageList3.Images.Add (ic);
+							Win32Functions.DestroyIcon (shfi.hIcon);
 							nnn.imageList1.Images[3] = nnn.imageList3.Images[4];
 							MainForm.deffolder = true;
 						}
@@ -385,16 +388,21 @@ namespace AnyReader {
             
 			nnn.Cursor = Cursors.WaitCursor;
 		
-			AddDirectories (e.Node);
-		
-			// Folders are added before files, so folders always appear first under a node.
-			string[] files = Directory.GetFiles (e.Node.Name);
-			TreeNode newNode;
-		
-			foreach (string file in files) {
-				newNode = e.Node.Nodes.Add (file, new FileInfo (file).Name);
-				InitFile (newNode);
+			// A folder that was removed or became unreadable after the tree was built loads
+			// nothing, and the node is left without children.
+			try {
+				AddDirectories (e.Node);
+			
+				// Folders are added before files, so folders always appear first under a node.
+				string[] files = Directory.GetFiles (e.Node.Name);
+				TreeNode newNode;
+			
+				foreach (string file in files) {
+					newNode = e.Node.Nodes.Add (file, new FileInfo (file).Name);
+					InitFile (newNode);
+				}
 			}
+			catch { }
 	
 			nnn.Cursor = Cursors.Arrow;
 		}

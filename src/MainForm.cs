@@ -130,7 +130,14 @@ namespace AnyReader
 			butFin1.Text = MyText.butFin1;
 			butFin1.AutoSize = true;
 			butFin1.Click += delegate {
-				string report = WriteReport ();
+				string report;
+				// A report that cannot be written is not opened; its error is shown instead.
+				try {
+					report = WriteReport ();
+				} catch (Exception ex) {
+					MessageBox.Show (ex.Message, MyText.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
+					return;
+				}
 				// Windows opens the file by itself; elsewhere xdg-open opens it.
 				if (Path.DirectorySeparatorChar == '\\')
 					Process.Start (report);

@@ -4,7 +4,8 @@ using System.Runtime.InteropServices;
 namespace AnyReader
 {
 	/// <summary>
-	/// The Windows shell's file information call, which gives the icon of a file or folder.
+	/// The Windows shell's file information call, which gives the icon of a file or folder, and
+	/// the call that frees that icon.
 	/// </summary>
 	public class Win32Functions
 	{
@@ -22,5 +23,8 @@ namespace AnyReader
 
 		[DllImport ("shell32.dll", CharSet = CharSet.Auto)]
 		public static extern IntPtr SHGetFileInfo (string pszPath, uint dwFileAttributes, ref SHFILEINFO psfi, uint cbSizeFileInfo, uint uFlags);
+
+		[DllImport ("user32.dll")]
+		public static extern bool DestroyIcon (IntPtr hIcon);
 	}
 }

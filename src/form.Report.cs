@@ -20,6 +20,7 @@ namespace AnyReader
             rk1 = rk1.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Explorer\Shell Folders");
             // If the value "Personal" is absent, the fallback "C:" makes the folder C:\AnyReader.
             string PersonalPath = rk1.GetValue("Personal", "C:").ToString() + "\\AnyReader";
+            rk1.Close();
 
             DirectoryInfo mydir = new DirectoryInfo(PersonalPath);
             if (!mydir.Exists)
@@ -30,11 +31,12 @@ namespace AnyReader
             // "report_<year>-03-05.html". All four methods build the same name, so reports made on
             // one day share a single file.
             string myreport = PersonalPath + String.Format(@"\report_{2}-{1}-{0}.html", DateTime.Now.Day.ToString().PadLeft(2, '0'), DateTime.Now.Month.ToString().PadLeft(2, '0'), DateTime.Now.Year);
+            FileStream fs1 = null;
             try
             {
                 // FileMode.Create truncates an existing file. A later report on the same day
                 // replaces the earlier one.
-                FileStream fs1 = new FileStream(myreport, FileMode.Create, FileAccess.Write);
+                fs1 = new FileStream(myreport, FileMode.Create, FileAccess.Write);
                 // StreamWriter defaults to UTF-8, which agrees with the charset declared in the
                 // meta tag below.
                 StreamWriter writer = new StreamWriter(fs1);
@@ -48,8 +50,8 @@ namespace AnyReader
                 writer.WriteLine("<br />");
                 writer.WriteLine("<table border=\"1\" width=\"100%\" height=\"100\">");
                 writer.WriteLine("<tr>");
-                // If the list has fewer header columns than are read here, the exception is caught
-                // below and the file is left with only part of its content.
+                // If the list has fewer header columns than are read here, the exception reaches the
+                // caller, and the file is closed with only part of its content.
                 writer.WriteLine(String.Format("<td height=\"21\" width=\"557\">{0}</td>", List.Columns[0].Text));
                 writer.WriteLine(String.Format("<td height=\"21\" width=\"98\" align=\"right\">{0}</td>", List.Columns[1].Text));
                 writer.WriteLine(String.Format("<td height=\"21\" width=\"104\" align=\"right\">{0}</td>", List.Columns[2].Text));
@@ -80,11 +82,13 @@ namespace AnyReader
                 writer.Close();
                 fs1.Close();
             }
-            catch
+            finally
             {
+                if (fs1 != null)
+                    fs1.Close();
             }
-            // Any exception raised while writing is swallowed, so this path is returned whether or
-            // not the file was fully written.
+            // An exception raised while writing closes the file and reaches the caller, so this path
+            // is returned only when the file was fully written.
             return myreport;
         }
         /// <summary>
@@ -97,6 +101,7 @@ namespace AnyReader
             RegistryKey rk1 = Registry.CurrentUser;
             rk1 = rk1.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Explorer\Shell Folders");
             string PersonalPath = rk1.GetValue("Personal", "C:").ToString() + "\\AnyReader";
+            rk1.Close();
 
             DirectoryInfo mydir = new DirectoryInfo(PersonalPath);
             if (!mydir.Exists)
@@ -104,9 +109,10 @@ namespace AnyReader
                 Directory.CreateDirectory(PersonalPath);
             }
             string myreport = PersonalPath + String.Format(@"\report_{2}-{1}-{0}.html", DateTime.Now.Day.ToString().PadLeft(2, '0'), DateTime.Now.Month.ToString().PadLeft(2, '0'), DateTime.Now.Year);
+            FileStream fs1 = null;
             try
             {
-                FileStream fs1 = new FileStream(myreport, FileMode.Create, FileAccess.Write);
+                fs1 = new FileStream(myreport, FileMode.Create, FileAccess.Write);
                 StreamWriter writer = new StreamWriter(fs1);
                 writer.WriteLine(MyText.repTitle);
                 writer.WriteLine("<meta http-equiv=\"Content-Type\" content=\"text/html; charset=utf-8\" />");
@@ -146,8 +152,10 @@ namespace AnyReader
                 writer.Close();
                 fs1.Close();
             }
-            catch
+            finally
             {
+                if (fs1 != null)
+                    fs1.Close();
             }
             return myreport;
         }
@@ -161,6 +169,7 @@ namespace AnyReader
             RegistryKey rk1 = Registry.CurrentUser;
             rk1 = rk1.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Explorer\Shell Folders");
             string PersonalPath = rk1.GetValue("Personal", "C:").ToString() + "\\AnyReader";
+            rk1.Close();
 
             DirectoryInfo mydir = new DirectoryInfo(PersonalPath);
             if (!mydir.Exists)
@@ -168,9 +177,10 @@ namespace AnyReader
                 Directory.CreateDirectory(PersonalPath);
             }
             string myreport = PersonalPath + String.Format(@"\report_{2}-{1}-{0}.html", DateTime.Now.Day.ToString().PadLeft(2, '0'), DateTime.Now.Month.ToString().PadLeft(2, '0'), DateTime.Now.Year);
+            FileStream fs1 = null;
             try
             {
-                FileStream fs1 = new FileStream(myreport, FileMode.Create, FileAccess.Write);
+                fs1 = new FileStream(myreport, FileMode.Create, FileAccess.Write);
                 StreamWriter writer = new StreamWriter(fs1);
                 writer.WriteLine(MyText.repTitle);
                 writer.WriteLine("<meta http-equiv=\"Content-Type\" content=\"text/html; charset=utf-8\" />");
@@ -190,8 +200,10 @@ namespace AnyReader
                 writer.Close();
                 fs1.Close();
             }
-            catch
+            finally
             {
+                if (fs1 != null)
+                    fs1.Close();
             }
             return myreport;
         }
@@ -206,6 +218,7 @@ namespace AnyReader
             RegistryKey rk1 = Registry.CurrentUser;
             rk1 = rk1.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Explorer\Shell Folders");
             string PersonalPath = rk1.GetValue("Personal", "C:").ToString() + "\\AnyReader";
+            rk1.Close();
 
             DirectoryInfo mydir = new DirectoryInfo(PersonalPath);
             if (!mydir.Exists)
@@ -213,9 +226,10 @@ namespace AnyReader
                 Directory.CreateDirectory(PersonalPath);
             }
             string myreport = PersonalPath + String.Format(@"\report_{2}-{1}-{0}.html", DateTime.Now.Day.ToString().PadLeft(2, '0'), DateTime.Now.Month.ToString().PadLeft(2, '0'), DateTime.Now.Year);
+            FileStream fs1 = null;
             try
             {
-                FileStream fs1 = new FileStream(myreport, FileMode.Create, FileAccess.Write);
+                fs1 = new FileStream(myreport, FileMode.Create, FileAccess.Write);
                 StreamWriter writer = new StreamWriter(fs1);
                 writer.WriteLine(MyText.repTitle);
                 writer.WriteLine("<meta http-equiv=\"Content-Type\" content=\"text/html; charset=utf-8\" />");
@@ -237,8 +251,10 @@ namespace AnyReader
                 writer.Close();
                 fs1.Close();
             }
-            catch
+            finally
             {
+                if (fs1 != null)
+                    fs1.Close();
             }
             return myreport;
         }

@@ -27,6 +27,11 @@ namespace AnyReader.Tests
 				Assert.Equal (5, MainForm.F.imageList3.Images.Count);
 				// The subfolder is not read before it is expanded.
 				Assert.Equal ("", children [0].Nodes.Cast<TreeNode> ().Single ().Name);
+				// A folder removed after the tree was built expands to nothing.
+				Directory.Delete (children [0].Name, true);
+				children [0].Expand ();
+				Assert.Empty (children [0].Nodes);
+				Assert.Equal (Cursors.Arrow, MainForm.F.Cursor);
 			}
 		}
 

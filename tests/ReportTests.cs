@@ -33,6 +33,8 @@ namespace AnyReader.Tests
 					Assert.EndsWith ("</HTML>\n", html);
 				}
 			} finally {
+				// The report closes its own handle on the key, which under Mono closes this one too.
+				folders = Registry.CurrentUser.CreateSubKey (@"Software\Microsoft\Windows\CurrentVersion\Explorer\Shell Folders");
 				if (personal == null)
 					folders.DeleteValue ("Personal");
 				else
