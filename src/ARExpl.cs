@@ -11,7 +11,7 @@ namespace AnyReader {
 	/// a boxed CheckState, which the check logic reads back.
 	/// </summary>
 	public class ARExpl {
-		private MainForm nnn = MainForm.F;
+		private MainForm mainForm = MainForm.F;
 		/// <summary>
 		/// Runs parallel to imageList1, so the index of an extension here is also the index of its
 		/// icon. Every Images.Add on imageList1 must be matched by an Add here, or the indexes
@@ -30,13 +30,13 @@ namespace AnyReader {
 				Win32Functions.SHGetFileInfo (Filename, 0, ref shfi, (uint)Marshal.SizeOf (shfi), 0x101);
 			
 				Icon ic = System.Drawing.Icon.FromHandle (shfi.hIcon);
-				nnn.imageList1.Images.Add (ic);
+				mainForm.imageList1.Images.Add (ic);
 				// The list holds its own copy, so the shell's icon is freed at once.
 				Win32Functions.DestroyIcon (shfi.hIcon);
 				// Keeps icoext in step with the image just added, so a later file with the same
 				// extension reuses this index.
 				icoext.Add (new FileInfo (Filename).Extension.ToLower ());
-				return nnn.imageList1.Images.Count - 1;
+				return mainForm.imageList1.Images.Count - 1;
 			} catch { return 0; }
 		}
 	
@@ -68,9 +68,9 @@ namespace AnyReader {
 			// The state image slots are 0 unchecked, 1 checked and 2 indeterminate. Every
 			// StateImageIndex set in this class relies on that order.
 			MainForm.treeExpl.StateImageList = new ImageList ();
-			MainForm.treeExpl.StateImageList.Images.Add (nnn.imageList2.Images [1]);
-			MainForm.treeExpl.StateImageList.Images.Add (nnn.imageList2.Images [0]);
-			MainForm.treeExpl.StateImageList.Images.Add (nnn.imageList2.Images [2]);
+			MainForm.treeExpl.StateImageList.Images.Add (mainForm.imageList2.Images [1]);
+			MainForm.treeExpl.StateImageList.Images.Add (mainForm.imageList2.Images [0]);
+			MainForm.treeExpl.StateImageList.Images.Add (mainForm.imageList2.Images [2]);
 		}
 
 		private void InitFile(TreeNode node)
@@ -130,9 +130,9 @@ namespace AnyReader {
 							Win32Functions.SHGetFileInfo (node.Name, 0, ref shfi, (uint)Marshal.SizeOf (shfi), 0x101);
 			
 							Icon ic = System.Drawing.Icon.FromHandle (shfi.hIcon);
-							nnn.imageList3.Images.Add (ic);
+							mainForm.imageList3.Images.Add (ic);
 							Win32Functions.DestroyIcon (shfi.hIcon);
-							nnn.imageList1.Images[3] = nnn.imageList3.Images[4];
+							mainForm.imageList1.Images[3] = mainForm.imageList3.Images[4];
 							MainForm.deffolder = true;
 						}
 						picn = 3;
@@ -273,17 +273,17 @@ namespace AnyReader {
 			// Both lists are rebuilt together so their indexes stay paired. Entries 0 to 3 are the
 			// reserved slots that InitFile uses by number.
 			icoext.Clear ();
-			nnn.imageList1.Images.Clear ();
+			mainForm.imageList1.Images.Clear ();
 			MainForm.deffolder = false;
-			nnn.imageList1.Images.Add (nnn.imageList3.Images[0]);
+			mainForm.imageList1.Images.Add (mainForm.imageList3.Images[0]);
 			// The "?" names can never equal a real lower-case file extension, so these slots are
 			// never handed out by extension lookup.
 			icoext.Add ("?ERROR");
-				nnn.imageList1.Images.Add (nnn.imageList3.Images[1]);
+				mainForm.imageList1.Images.Add (mainForm.imageList3.Images[1]);
 			icoext.Add ("?EXE");
-				nnn.imageList1.Images.Add (nnn.imageList3.Images[2]);
+				mainForm.imageList1.Images.Add (mainForm.imageList3.Images[2]);
 			icoext.Add ("?ICO");
-				nnn.imageList1.Images.Add (nnn.imageList3.Images[0]);
+				mainForm.imageList1.Images.Add (mainForm.imageList3.Images[0]);
 			icoext.Add ("?DEFFOLDER");
 			// Mode 1 lists all logical drives, mode 2 lists optical drives only, and mode 4 lists
 			// network shares.
@@ -386,7 +386,7 @@ namespace AnyReader {
 				return;
 			}
             
-			nnn.Cursor = Cursors.WaitCursor;
+			mainForm.Cursor = Cursors.WaitCursor;
 		
 			// A folder that was removed or became unreadable after the tree was built loads
 			// nothing, and the node is left without children.
@@ -404,7 +404,7 @@ namespace AnyReader {
 			}
 			catch { }
 	
-			nnn.Cursor = Cursors.Arrow;
+			mainForm.Cursor = Cursors.Arrow;
 		}
 	
 		public void treeExpl_BeforeSelect(object sender, TreeViewCancelEventArgs e)
