@@ -7,7 +7,7 @@ namespace AnyReader
 	{
 		private MainForm mainForm = MainForm.F;
 
-		public void GreateList ()
+		public void CreateList ()
 		{ 
 			mainForm.drvBox.Items.Clear ();
 			mainForm.drvBox.Enabled = true;

@@ -118,7 +118,7 @@ namespace AnyReader
 			actBox.SelectedIndexChanged += actBox_SelectedIndexChanged;
 			butRefresh.Text = MyText.butRefresh;
 			new ToolTip ().SetToolTip (butRefresh, MyText.anrRefHint);
-			butRefresh.Click += delegate { img.GreateList (); };
+			butRefresh.Click += delegate { img.CreateList (); };
 			top.Controls.AddRange (new Control [] { step, actBox, drvBox, butRefresh });
 
 			FlowLayoutPanel bottom = new FlowLayoutPanel ();
@@ -169,7 +169,7 @@ namespace AnyReader
 			foreach (string column in columns)
 				list.Columns.Add (column, 100);
 			if (mode == 3)
-				img.GreateList ();
+				img.CreateList ();
 			else if (mode != 5)
 				expl.CreateTree ();
 		}
