@@ -169,26 +169,26 @@ namespace AnyReader {
 			return CheckState.Unchecked;
 		}
 
-		private static void GetStateImage (TreeNode e)
+		private static void UpdateStateImage (TreeNode node)
 		{
-			CheckState state = GetCheckState (e.Tag);
+			CheckState state = GetCheckState (node.Tag);
 			// Skips the assignment when the image already matches, which avoids needless redraws.
-			if (state == CheckState.Unchecked && e.StateImageIndex == 0)
+			if (state == CheckState.Unchecked && node.StateImageIndex == 0)
 				return;
 
-			if (state == CheckState.Checked && e.StateImageIndex == 1)
+			if (state == CheckState.Checked && node.StateImageIndex == 1)
 				return;
 
-			if (state == CheckState.Indeterminate && e.StateImageIndex == 2)
+			if (state == CheckState.Indeterminate && node.StateImageIndex == 2)
 				return;
 
 			if (state == CheckState.Unchecked)
-				e.StateImageIndex = 0;
+				node.StateImageIndex = 0;
 
 			else if (state == CheckState.Checked)
-				e.StateImageIndex = 1;
+				node.StateImageIndex = 1;
 			else
-				e.StateImageIndex = 2;
+				node.StateImageIndex = 2;
 		}
 
 		private static void SetCheckedChildNodes (TreeNode node, CheckState check)
@@ -196,7 +196,7 @@ namespace AnyReader {
 			for (int i = 0; i < node.Nodes.Count; i++) {
 				node.Nodes [i].Tag = check;
 
-				GetStateImage (node.Nodes [i]);
+				UpdateStateImage (node.Nodes [i]);
 
 				// Recursively check all the child nodes.
 				SetCheckedChildNodes (node.Nodes [i], check);
@@ -224,7 +224,7 @@ namespace AnyReader {
 				// Then semi, otherwise use check state.
 				node.Parent.Tag = semicheck ? CheckState.Indeterminate : check;
 
-				GetStateImage (node.Parent);
+				UpdateStateImage (node.Parent);
 
 				// Recursively go up the tree.
 				SetCheckedParentNodes (node.Parent, check);
@@ -236,7 +236,7 @@ namespace AnyReader {
 		/// Unchecked, and the new state is then pushed down to all loaded children and up through
 		/// the ancestors.
 		/// </summary>
-		private static void GetCheckState (TreeNode node)
+		private static void ToggleCheckState (TreeNode node)
 		{
 			// The Tag is used to store CheckState.
 			CheckState check = CheckState.Unchecked;
@@ -263,7 +263,7 @@ namespace AnyReader {
 			// Check to see if we need to update the parent's check state.
 			SetCheckedParentNodes (node, check);
 
-			GetStateImage (node);
+			UpdateStateImage (node);
 		}
 
 		public void CreateTree()
@@ -421,7 +421,7 @@ namespace AnyReader {
 				// Only clicks on the check box image toggle the state. Clicks on the label just
 				// select the node.
 				if (tvhtInfo.Location == TreeViewHitTestLocations.StateImage) {
-					GetCheckState (tvhtInfo.Node);
+					ToggleCheckState (tvhtInfo.Node);
 				}
 			}
 		}
@@ -431,7 +431,7 @@ namespace AnyReader {
 			if (e.KeyData == Keys.Space) {
 				try {
 					// The try covers the case where no node is selected.
-					GetCheckState (MainForm.treeExpl.SelectedNode);
+					ToggleCheckState (MainForm.treeExpl.SelectedNode);
 				}
 				catch { }
 			}
