@@ -49,10 +49,9 @@ namespace AnyReader {
 				newNode = treeNode.Nodes.Add (dir, new DirectoryInfo (dir).Name);
 				InitFile (newNode);
 				try {
-					// The second clause only runs when the first is false, so this adds a node
-					// whenever the folder has any subfolder or file. Folders that cannot be read
+					// A folder with any subfolder or file gets a node. Folders that cannot be read
 					// throw and get no expand arrow.
-					if (Directory.GetDirectories (dir).Length > 0 || Directory.GetDirectories (dir).Length == 0 && Directory.GetFiles (dir).Length > 0) {
+					if (Directory.GetDirectories (dir).Length > 0 || Directory.GetFiles (dir).Length > 0) {
 						// This placeholder with an empty name gives the node an expand arrow.
 						// BeforeExpand recognises it by the empty name and swaps it for the real
 						// children.
@@ -359,8 +358,7 @@ namespace AnyReader {
 				                                        ResourceDisplayType.RESOURCEDISPLAYTYPE_SHARE);
 				foreach (string str in serverEnum) {
 					InitializeCheckTreeView ();
-					string name = str;
-					string labeldrive = string.Format ("({0:s})", name);
+					string labeldrive = string.Format ("({0:s})", str);
 					// Name is the share's remote name itself, and that is what gets read and
 					// expanded.
 					TreeNode tn = MainForm.treeExpl.Nodes.Add (str, labeldrive);

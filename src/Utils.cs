@@ -56,7 +56,7 @@ namespace AnyReader
 
 		public static string GetVersionUpdate()
 		{
-			string ver = Application.ProductVersion.ToString();
+			string ver = Application.ProductVersion;
 			// Version throws if ProductVersion has fewer than two numeric parts.
 			Version vers = new Version(ver);
 			int Mj = vers.Major;
@@ -72,7 +72,7 @@ namespace AnyReader
 
 		public static string GetVersionShort()
 		{
-			string ver = Application.ProductVersion.ToString();
+			string ver = Application.ProductVersion;
 			Version vers = new Version(ver);
 			int Mj = vers.Major;
 			int Mn = vers.Minor;
@@ -82,53 +82,44 @@ namespace AnyReader
 
 		public static string GetVersion()
 		{
-			string ver = Application.ProductVersion.ToString();
+			string ver = Application.ProductVersion;
 			Version vers = new Version(ver);
 			int Mj = vers.Major;
 			int Mn = vers.Minor;
 			int rev = vers.Revision;
-			int build = vers.Build;
 
 			FileInfo fi = new FileInfo(Application.ExecutablePath);
 			string relDate = fi.LastWriteTime.Date.ToShortDateString();
 
-			string s = string.Format(MyText.anrmyrelease, Mj, Mn, rev, relDate);
-			return s;
+			return string.Format(MyText.anrmyrelease, Mj, Mn, rev, relDate);
 		}
 
         public static string GetVersionL()
         {
-            string ver = Application.ProductVersion.ToString();
+            string ver = Application.ProductVersion;
             Version vers = new Version(ver);
             int Mj = vers.Major;
             int Mn = vers.Minor;
             int rev = vers.Revision;
-            int build = vers.Build;
 
             FileInfo fi = new FileInfo(Application.ExecutablePath);
             string relDate = fi.LastWriteTime.Date.ToShortDateString();
 
             // The number labelled Build is the Revision field, the fourth version part.
-            string s = string.Format("{0:d}.{1:d} (Build {2:d}), released on {3:s}", Mj, Mn, rev, relDate);
-            return s;
+            return string.Format("{0:d}.{1:d} (Build {2:d}), released on {3:s}", Mj, Mn, rev, relDate);
         }
 
 		public static string GetVersionAbout()
 		{
-			string ver = Application.ProductVersion.ToString();
+			string ver = Application.ProductVersion;
 			Version vers = new Version(ver);
 			int Mj = vers.Major;
 			int Mn = vers.Minor;
 			int rev = vers.Revision;
-			int build = vers.Build;
-
-			FileInfo fi = new FileInfo(Application.ExecutablePath);
-			string relDate = fi.LastWriteTime.Date.ToShortDateString();
 
 			// No release date is passed here, so the anrmyreleaseAb text takes only major, minor
 			// and revision.
-			string s = string.Format(MyText.anrmyreleaseAb, Mj, Mn, rev);
-			return s;
+			return string.Format(MyText.anrmyreleaseAb, Mj, Mn, rev);
 		}
 
 		public static string BytesToStr(long size)
@@ -140,15 +131,15 @@ namespace AnyReader
 				// tests and gives 1.5 KB.
 				if (size / i64GB > 0)
 				{
-					return String.Format(MyText.anrGB, Math.Round((double)size / (double)i64GB, 2));
+					return String.Format(MyText.anrGB, Math.Round((double)size / i64GB, 2));
 				}
 				else if (size / i64MB > 0)
 				{
-					return String.Format(MyText.anrMB, Math.Round((double)size / (double)i64MB, 2));
+					return String.Format(MyText.anrMB, Math.Round((double)size / i64MB, 2));
 				}
 				else if (size / i64KB > 0)
 				{
-					return String.Format(MyText.anrKB, Math.Round((double)size / (double)i64KB, 2));
+					return String.Format(MyText.anrKB, Math.Round((double)size / i64KB, 2));
 				}
 				// Values under 1024, including zero and negatives, fall through to plain bytes.
 				return String.Format(MyText.anrByte, size);
