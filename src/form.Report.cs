@@ -14,10 +14,9 @@ namespace AnyReader
         public static string CreateReporta(MainForm.FlickerFreeListView List)
         {
             // Esta parte del codigo crea un directorio si no existe
-            RegistryKey rk1 = Registry.CurrentUser;
             // CreateSubKey opens the key, or creates it if it is missing, so this step does not
             // fail on a fresh profile.
-            rk1 = rk1.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Explorer\Shell Folders");
+            RegistryKey rk1 = Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Explorer\Shell Folders");
             // If the value "Personal" is absent, the fallback "C:" makes the folder C:\AnyReader.
             string PersonalPath = rk1.GetValue("Personal", "C:").ToString() + "\\AnyReader";
             rk1.Close();
@@ -80,7 +79,6 @@ namespace AnyReader
                 // Closing the writer flushes its buffered text to the file. Without this, the file
                 // can end up empty or cut short.
                 writer.Close();
-                fs1.Close();
             }
             finally
             {
@@ -98,8 +96,7 @@ namespace AnyReader
         public static string CreateReport(MainForm.FlickerFreeListView List)
         {
             // Esta parte del codigo crea un directorio si no existe
-            RegistryKey rk1 = Registry.CurrentUser;
-            rk1 = rk1.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Explorer\Shell Folders");
+            RegistryKey rk1 = Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Explorer\Shell Folders");
             string PersonalPath = rk1.GetValue("Personal", "C:").ToString() + "\\AnyReader";
             rk1.Close();
 
@@ -150,7 +147,6 @@ namespace AnyReader
                 writer.WriteLine(String.Format(MyText.repAddr, DateTime.Now.ToString(), Utils.GetVersion()));
                 writer.WriteLine("<p align=\"center\"><A HREF=\"http://www.product-site.example\"> www.product-site.example </A></HTML>");
                 writer.Close();
-                fs1.Close();
             }
             finally
             {
@@ -166,8 +162,7 @@ namespace AnyReader
         public static string CreateReportImg()
         {
             // Esta parte del codigo crea un directorio si no existe
-            RegistryKey rk1 = Registry.CurrentUser;
-            rk1 = rk1.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Explorer\Shell Folders");
+            RegistryKey rk1 = Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Explorer\Shell Folders");
             string PersonalPath = rk1.GetValue("Personal", "C:").ToString() + "\\AnyReader";
             rk1.Close();
 
@@ -198,7 +193,6 @@ namespace AnyReader
                 writer.WriteLine(String.Format(MyText.repAddr, DateTime.Now.ToString(), Utils.GetVersion()));
                 writer.WriteLine("<p align=\"center\"><A HREF=\"http://www.product-site.example\"> www.product-site.example </A></HTML>");
                 writer.Close();
-                fs1.Close();
             }
             finally
             {
@@ -215,8 +209,7 @@ namespace AnyReader
         public static string CreateReportMrg()
         {
             // Esta parte del codigo crea un directorio si no existe
-            RegistryKey rk1 = Registry.CurrentUser;
-            rk1 = rk1.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Explorer\Shell Folders");
+            RegistryKey rk1 = Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Explorer\Shell Folders");
             string PersonalPath = rk1.GetValue("Personal", "C:").ToString() + "\\AnyReader";
             rk1.Close();
 
@@ -249,7 +242,6 @@ namespace AnyReader
                 writer.WriteLine(String.Format(MyText.repAddr, DateTime.Now.ToString(), Utils.GetVersion()));
                 writer.WriteLine("<p align=\"center\"><A HREF=\"http://www.product-site.example\"> www.product-site.example </A></HTML>");
                 writer.Close();
-                fs1.Close();
             }
             finally
             {
